@@ -6,7 +6,6 @@ namespace RecipeMobile.Droid {
 	/// <summary>
 	/// Helper classes that simplify reference resource values.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
 	public partial class Resource {
 	    		
 		public partial class Style {

@@ -3,6 +3,7 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(DatePicker), typeof(RecipeMobile.Droid.CustomRenderers.CustomDatePickerRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>

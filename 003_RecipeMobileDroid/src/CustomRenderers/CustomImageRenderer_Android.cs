@@ -5,6 +5,7 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Image), typeof(RecipeMobile.Droid.CustomRenderers.CustomImageRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>
@@ -87,7 +88,7 @@ namespace RecipeMobile.Droid.CustomRenderers
             if (source.GetType() == typeof(StreamImageSource))
             {
                 Stream stream = GetStreamFromImageSource(source);
-                bitmap = BitmapFactory.DecodeStreamAsync(stream, new Rect(), options).Result;
+                bitmap = BitmapFactory.DecodeStreamAsync(stream, new Android.Graphics.Rect(), options).Result;
             }
             else if (source.GetType() == typeof(FileImageSource))
             {

@@ -3,6 +3,7 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Picker), typeof(RecipeMobile.Droid.CustomRenderers.CustomPickerRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>

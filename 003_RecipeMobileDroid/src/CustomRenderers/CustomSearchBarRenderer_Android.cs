@@ -4,6 +4,7 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(SearchBar), typeof(RecipeMobile.Droid.CustomRenderers.CustomSearchBarRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>

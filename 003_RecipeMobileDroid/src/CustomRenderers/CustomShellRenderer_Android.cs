@@ -3,6 +3,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Shell), typeof(RecipeMobile.Droid.CustomRenderers.CustomShellRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>
@@ -19,6 +20,11 @@ namespace RecipeMobile.Droid.CustomRenderers
         protected override IShellItemRenderer CreateShellItemRenderer(ShellItem shellItem)
         {
             return new CustomShellItemRenderer(this);
+        }
+
+        protected override IShellBottomNavViewAppearanceTracker CreateBottomNavViewAppearanceTracker(ShellItem shellItem)
+        {
+            return new CustomBottomNavAppearance();
         }
     }
 

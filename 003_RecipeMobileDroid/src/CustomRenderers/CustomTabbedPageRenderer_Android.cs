@@ -14,6 +14,7 @@ using RecipeMobile.Views;
 using Xamarin.Forms.Platform.Android;
 using RelativeLayout = Android.Widget.RelativeLayout;
 
+[assembly: ExportRenderer(typeof(MyTabbedPage), typeof(RecipeMobile.Droid.CustomRenderers.CustomTabbedPageRenderer_Android))]
 namespace RecipeMobile.Droid.CustomRenderers
 {
     /// <summary>

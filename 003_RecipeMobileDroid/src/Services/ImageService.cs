@@ -38,11 +38,12 @@ namespace RecipeMobile.Droid.Services
                 options.InJustDecodeBounds = false;
 
                 Bitmap bitmap = BitmapFactory.DecodeStream(stream, null, options);
-                ms = new MemoryStream();
+                var shrinked = new MemoryStream();
                 // PNG is lossless, so the quality value of 100 is ignored. The returned stream is
                 // positioned at 0.
-                bitmap.Compress(Bitmap.CompressFormat.Png, 100, ms);
-                ms.Position = 0;
+                bitmap.Compress(Bitmap.CompressFormat.Png, 100, shrinked);
+                shrinked.Position = 0;
+                ms = shrinked;
             }
             catch (Exception)
             {

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using RecipeMobile.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RecipeMobile.Droid.Services.VideoService))]
 namespace RecipeMobile.Droid.Services
 {
     /// <summary>
@@ -32,13 +33,14 @@ namespace RecipeMobile.Droid.Services
                 return;
             }
 
-            var context = Android.App.Application.Context;
+            // The view goes onto the activity, so the activity is the context.
+            var context = Forms.Context;
 
             // The view and its URI are set up only when no view exists. A second call while a view
             // is alive restarts the same video.
             if (_view == null)
             {
-                _view = new VideoView(Android.App.Application.Context);
+                _view = new VideoView(context);
                 var layoutParams = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
                 ((Activity)context).AddContentView(_view, layoutParams);
 
@@ -57,24 +59,24 @@ namespace RecipeMobile.Droid.Services
                     videoUri = Android.Net.Uri.Parse(filePath);
                 }
                 _view.SetVideoURI(videoUri);
+
+                // Handlers are added once, with the view, so that each event runs them once.
+                _view.Error += async (s, e) => 
+                {
+                    await Task.Delay(3000);
+                    DisposeObject();
+                };
+                _view.Prepared += (s, e) => 
+                {
+
+                };
+                _view.Completion += (s, e) =>
+                {
+                    DisposeObject();
+                };
             }
 
             _view.Start();
-
-            // Handlers are added on every call, so repeated calls stack them on the same view.
-            _view.Error += async (s, e) => 
-            {
-                await Task.Delay(3000);
-                DisposeObject();
-            };
-            _view.Prepared += (s, e) => 
-            {
-
-            };
-            _view.Completion += (s, e) =>
-            {
-                DisposeObject();
-            };
         }
 
         /// <summary>

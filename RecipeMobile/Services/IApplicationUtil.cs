@@ -1,0 +1,7 @@
+namespace RecipeMobile.Services
+{
+    public interface IApplicationUtil
+    {
+        void Exit();
+    }
+}

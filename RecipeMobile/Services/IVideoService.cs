@@ -1,0 +1,7 @@
+namespace RecipeMobile.Services
+{
+    public interface IVideoService
+    {
+        void Play(string filePath);
+    }
+}
