@@ -243,8 +243,12 @@ namespace Android.Widget
 
     public class EditText : View
     {
+        /// <summary>
+        /// A text field comes with the theme's background; here a plain white one.
+        /// </summary>
         public EditText(Context context) : base(context)
         {
+            Background = new ColorDrawable(Color.White);
         }
     }
 
