@@ -100,8 +100,6 @@ namespace Xamarin.Forms.Platform.Android
         public static readonly BindableProperty RendererProperty =
             BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
 
-        public static IVisualElementRenderer GetRenderer(BindableObject bindable) => (IVisualElementRenderer)bindable.GetValue(RendererProperty);
-
         public static void SetRenderer(BindableObject bindable, IVisualElementRenderer value) => bindable.SetValue(RendererProperty, value);
 
         public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
@@ -197,14 +195,12 @@ namespace Xamarin.Forms.Platform.Android
 
         public TNativeView Control { get; private set; }
 
-        protected abstract TNativeView CreateNativeControl();
-
         protected override void OnElementChanged(ElementChangedEventArgs<TView> e)
         {
             base.OnElementChanged(e);
             if (e.NewElement != null && Control == null)
             {
-                Control = CreateNativeControl();
+                Control = (TNativeView)Activator.CreateInstance(typeof(TNativeView), Context);
                 AddView(Control);
             }
         }
@@ -215,8 +211,6 @@ namespace Xamarin.Forms.Platform.Android
         public EntryRenderer(Context context) : base(context)
         {
         }
-
-        protected override EditText CreateNativeControl() => new EditText(Context);
     }
 
     public class DatePickerRenderer : ViewRenderer<DatePicker, EditText>
@@ -224,8 +218,6 @@ namespace Xamarin.Forms.Platform.Android
         public DatePickerRenderer(Context context) : base(context)
         {
         }
-
-        protected override EditText CreateNativeControl() => new EditText(Context);
     }
 
     public class PickerRenderer : ViewRenderer<Picker, EditText>
@@ -233,8 +225,6 @@ namespace Xamarin.Forms.Platform.Android
         public PickerRenderer(Context context) : base(context)
         {
         }
-
-        protected override EditText CreateNativeControl() => new EditText(Context);
     }
 
     public class SearchBarRenderer : ViewRenderer<SearchBar, SearchView>
@@ -242,8 +232,6 @@ namespace Xamarin.Forms.Platform.Android
         public SearchBarRenderer(Context context) : base(context)
         {
         }
-
-        protected override SearchView CreateNativeControl() => new SearchView(Context);
     }
 
     public class ImageRenderer : ViewRenderer<Image, ImageView>
@@ -251,7 +239,5 @@ namespace Xamarin.Forms.Platform.Android
         public ImageRenderer(Context context) : base(context)
         {
         }
-
-        protected override ImageView CreateNativeControl() => new ImageView(Context);
     }
 }

@@ -24,8 +24,6 @@ namespace Android.Graphics
         public static Color Transparent => new Color(0);
 
         public int ToArgb() => argb;
-
-        public override string ToString() => $"#{argb:X8}";
     }
 
     public abstract class ColorFilter

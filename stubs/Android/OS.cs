@@ -94,8 +94,6 @@ namespace Android.Net
         public static Uri Parse(string uriString) => new Uri(uriString);
 
         public string Path => System.Uri.TryCreate(text, UriKind.Absolute, out var uri) ? uri.LocalPath : text;
-
-        public override string ToString() => text;
     }
 }
 

@@ -137,7 +137,6 @@ namespace Android.Views
         IMenuItem Add(int groupId, int itemId, int order, string title);
         IMenuItem FindItem(int id);
         IMenuItem GetItem(int index);
-        int Size();
     }
 
     public interface IMenuItem
@@ -165,7 +164,6 @@ namespace Android.Views
 
         public IMenuItem FindItem(int id) => Items.FirstOrDefault(item => item.ItemId == id);
         public IMenuItem GetItem(int index) => Items[index];
-        public int Size() => Items.Count;
     }
 
     public class MenuItemImpl : IMenuItem
