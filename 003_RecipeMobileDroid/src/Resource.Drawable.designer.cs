@@ -20,6 +20,16 @@ namespace RecipeMobile.Droid {
             private Drawable() {
             }
         }
+        
+        public partial class Raw {
+            
+            static Raw() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Raw() {
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -49,6 +49,13 @@ namespace Android.App
 
         internal void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
 
+        public bool IsFinishing { get; private set; }
+
+        /// <summary>
+        /// Finishes this activity and those below it in its task: the app leaves the screen.
+        /// </summary>
+        public void FinishAffinity() => IsFinishing = true;
+
         public View FindViewById(int id) => content.FindViewById(id);
 
         public void SetContentView(View view)

@@ -234,10 +234,23 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
+    /// <summary>
+    /// Of the stock image renderer's updates, the aspect: it becomes the image view's scale type.
+    /// </summary>
     public class ImageRenderer : ViewRenderer<Image, ImageView>
     {
         public ImageRenderer(Context context) : base(context)
         {
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == Image.AspectProperty.PropertyName)
+            {
+                Control.SetScaleType(Element.Aspect == Aspect.Fill ? ImageView.ScaleType.FitXy
+                    : Element.Aspect == Aspect.AspectFill ? ImageView.ScaleType.CenterCrop : ImageView.ScaleType.FitCenter);
+            }
         }
     }
 }

@@ -74,6 +74,11 @@ namespace Android.Graphics
 
         public int GetPixel(int x, int y) => (int)(uint)Native.GetPixel(x, y);
 
+        /// <summary>
+        /// Frees the pixels now rather than at the bitmap's finalization.
+        /// </summary>
+        public void Recycle() => Native.Dispose();
+
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
             using (var data = Native.Encode(format.Format, quality))

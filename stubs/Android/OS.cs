@@ -119,9 +119,5 @@ namespace Android
             public const int Content = 0x01020002;
             public const int search_mag_icon = 0x010203f4;
         }
-
-        public class Raw
-        {
-        }
     }
 }

@@ -256,10 +256,23 @@ namespace Android.Widget
         {
         }
 
+        public enum ScaleType
+        {
+            FitCenter,
+            CenterCrop,
+            FitXy,
+        }
+
+        ScaleType scaleType = ScaleType.FitCenter;
+
         public Drawable Drawable { get; private set; }
         public ColorFilter ColorFilter { get; private set; }
 
         public void SetImageBitmap(Bitmap bm) => Drawable = new BitmapDrawable(bm);
+
+        public void SetScaleType(ScaleType scaleType) => this.scaleType = scaleType;
+
+        public ScaleType GetScaleType() => scaleType;
 
         public void SetColorFilter(Color color) => ColorFilter = new PorterDuffColorFilter(color);
     }

@@ -35,11 +35,12 @@ namespace RecipeApp.Tests
         }
 
         [Fact]
-        public void ApplicationUtilExitReturns()
+        public void ApplicationUtilExitFinishesTheActivity()
         {
             var util = DependencyService.Get<IApplicationUtil>();
             Assert.IsType<ApplicationUtil>(util);
             util.Exit();
+            Assert.True(StartedApp.Activity.IsFinishing);
         }
 
         [Fact]

@@ -55,6 +55,13 @@ namespace RecipeApp.Tests
                 Assert.Equal(unchecked((int)0xFFFF0000), shown.GetPixel(5, 395));
                 Assert.Equal(unchecked((int)0xFF0000FF), shown.GetPixel(5, 5));
             }
+
+            File.WriteAllText(file, "no image");
+            var image = new Image { Source = ImageSource.FromFile(file) };
+            var renderer = Render<CustomImageRenderer_Android>(image);
+            Assert.Null(renderer.Control.Drawable);
+            image.Aspect = Aspect.Fill;
+            Assert.Equal(ImageView.ScaleType.FitXy, renderer.Control.GetScaleType());
         }
 
         [Fact]

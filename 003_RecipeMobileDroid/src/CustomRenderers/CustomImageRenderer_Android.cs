@@ -16,7 +16,7 @@ namespace RecipeMobile.Droid.CustomRenderers
     public class CustomImageRenderer_Android : ImageRenderer
     {
         /// <summary>
-        /// True once a bitmap has been set. Later property changes are then ignored until the
+        /// True once a bitmap has been set. Later property changes then decode nothing until the
         /// source is cleared.
         /// </summary>
         bool _isDecoded;
@@ -27,6 +27,8 @@ namespace RecipeMobile.Droid.CustomRenderers
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            base.OnElementPropertyChanged(sender, e);
+
             ImageSource source = Element.Source;
 
             if (source == null)
@@ -66,6 +68,12 @@ namespace RecipeMobile.Droid.CustomRenderers
             options.InJustDecodeBounds = false;
             var image = GetBitmapAsync(source, options);
 
+            // A source that is not decoded here, or data that is no image, is left as it is.
+            if (image == null)
+            {
+                return;
+            }
+
             //加载图片旋转90度
             Matrix matrix = new Matrix();
             matrix.Reset();
@@ -87,8 +95,10 @@ namespace RecipeMobile.Droid.CustomRenderers
             Bitmap bitmap = null;
             if (source.GetType() == typeof(StreamImageSource))
             {
-                Stream stream = GetStreamFromImageSource(source);
-                bitmap = BitmapFactory.DecodeStreamAsync(stream, new Android.Graphics.Rect(), options).Result;
+                using (Stream stream = GetStreamFromImageSource(source))
+                {
+                    bitmap = BitmapFactory.DecodeStreamAsync(stream, new Android.Graphics.Rect(), options).Result;
+                }
             }
             else if (source.GetType() == typeof(FileImageSource))
             {

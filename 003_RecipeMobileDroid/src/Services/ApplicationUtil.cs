@@ -1,11 +1,12 @@
 using System.Diagnostics;
 using RecipeMobile.Services;
+using Xamarin.Forms;
 
 [assembly: Xamarin.Forms.Dependency(typeof(RecipeMobile.Droid.Services.ApplicationUtil))]
 namespace RecipeMobile.Droid.Services
 {
     /// <summary>
-    /// Exit asks the current process to close its main window.
+    /// Exit finishes the activity and those below it in its task, so the app leaves the screen.
     /// </summary>
     public class ApplicationUtil : IApplicationUtil
     {
@@ -15,7 +16,7 @@ namespace RecipeMobile.Droid.Services
 
         public void Exit()
         {
-            System.Diagnostics.Process.GetCurrentProcess().CloseMainWindow();
+            ((Android.App.Activity)Forms.Context).FinishAffinity();
         }
     }
 }

@@ -42,6 +42,7 @@ namespace RecipeMobile.Droid.Services
                 // PNG is lossless, so the quality value of 100 is ignored. The returned stream is
                 // positioned at 0.
                 bitmap.Compress(Bitmap.CompressFormat.Png, 100, shrinked);
+                bitmap.Recycle();
                 shrinked.Position = 0;
                 ms = shrinked;
             }

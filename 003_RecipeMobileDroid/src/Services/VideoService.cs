@@ -51,7 +51,7 @@ namespace RecipeMobile.Droid.Services
                 if (!filePath.Contains("/"))
                 {
                     var packageName = context.PackageManager.GetPackageInfo(context.PackageName, 0).PackageName;
-                    var resId = (int)typeof(Android.Resource.Raw).GetField(Path.GetFileNameWithoutExtension(filePath)).GetValue(null);
+                    var resId = (int)typeof(Resource.Raw).GetField(Path.GetFileNameWithoutExtension(filePath)).GetValue(null);
                     videoUri = Android.Net.Uri.Parse(string.Format("android.resource://{0}/{1}", packageName, resId));
                 }
                 else
