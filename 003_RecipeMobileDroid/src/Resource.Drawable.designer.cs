@@ -21,14 +21,8 @@ namespace RecipeMobile.Droid {
             }
         }
         
+        // No raw resources are bundled yet.
         public partial class Raw {
-            
-            static Raw() {
-                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-            }
-            
-            private Raw() {
-            }
         }
     }
 }
