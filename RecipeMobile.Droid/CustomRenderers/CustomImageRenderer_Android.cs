@@ -47,7 +47,7 @@ namespace RecipeMobile.Droid.CustomRenderers
             // pixels, so the sample size can be worked out before the real decode.
             var options = new BitmapFactory.Options();
             options.InJustDecodeBounds = true;
-            GetBitmapAsync(source, options);
+            GetBitmap(source, options);
 
             var reqWidth = (int)this.Element.Width;
             var reqHeight = (int)this.Element.Height;
@@ -66,7 +66,7 @@ namespace RecipeMobile.Droid.CustomRenderers
             // Second pass: the same options now carry InSampleSize, so this decode returns real
             // pixels.
             options.InJustDecodeBounds = false;
-            var image = GetBitmapAsync(source, options);
+            var image = GetBitmap(source, options);
 
             // A source that is not decoded here, or data that is no image, is left as it is.
             if (image == null)
@@ -90,7 +90,7 @@ namespace RecipeMobile.Droid.CustomRenderers
         /// Only StreamImageSource and FileImageSource are handled, matched by exact type. Any other
         /// source, including a subclass, returns null.
         /// </summary>
-        Bitmap GetBitmapAsync(ImageSource source, BitmapFactory.Options options)
+        Bitmap GetBitmap(ImageSource source, BitmapFactory.Options options)
         {
             Bitmap bitmap = null;
             if (source.GetType() == typeof(StreamImageSource))

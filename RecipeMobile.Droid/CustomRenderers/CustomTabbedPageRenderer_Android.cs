@@ -27,7 +27,7 @@ namespace RecipeMobile.Droid.CustomRenderers
         /// Set once the reselect listener is attached, so the view tree is walked only until a
         /// bottom navigation view is found.
         /// </summary>
-        bool _isShiftModeSet;
+        bool _isReselectListenerSet;
 
         public CustomTabbedPageRenderer_Android(Context context) : base(context)
         {
@@ -107,7 +107,7 @@ namespace RecipeMobile.Droid.CustomRenderers
             {
                 // Layout runs often, so the search for the navigation view stops once the listener
                 // has been set.
-                if (!_isShiftModeSet)
+                if (!_isReselectListenerSet)
                 {
                     var allChildren = GetAllChildViews(ViewGroup);
                     // SingleOrDefault throws if more than one BottomNavigationView exists. The
@@ -116,7 +116,7 @@ namespace RecipeMobile.Droid.CustomRenderers
                     if (navView != null)
                     {
                         navView.SetOnItemReselectedListener(this);
-                        _isShiftModeSet = true;
+                        _isReselectListenerSet = true;
                     }
                 }
             }
